@@ -40,7 +40,6 @@ public class NevMesh : MonoBehaviour
         // model only gates steering here. With no target yet, the agent is left untouched.
         if (safetypoint != null && model != null)
         {
-            float distance = Vector3.Distance(safetypoint.position, this.transform.position);
             agent.SetDestination(safetypoint.position); //设置导航的目的地
             this.GetComponent<Rigidbody>().constraints = RigidbodyConstraints.FreezeRotation | RigidbodyConstraints.FreezePosition;
         }
