@@ -7,7 +7,6 @@ namespace UnityEngine;
 public class MonoBehaviour
 {
     public GameObject gameObject;
-    public Transform transform => gameObject.transform;
     public T GetComponent<T>() => gameObject.GetComponent<T>();
 }
 
